@@ -1,0 +1,7 @@
+namespace Melteria.NameTranslator.NameTranslation
+{
+    public class NameTranslationEntity
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.NameTranslator
+{
+    public class NameTranslatorDomainModule : AbpModule
+    {
+    }
+}
